@@ -6,7 +6,7 @@ namespace UnityEngine {
     public enum SendMessageOptions { DontRequireReceiver }
 
     public class GameObject {
-        static readonly Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
+        static readonly Dictionary<string, GameObject> objects = new();
 
         public bool activeSelf { get; private set; } = true;
 
@@ -16,7 +16,7 @@ namespace UnityEngine {
 
         public void SetActive(bool value) => activeSelf = value;
 
-        // No script here receives a message, which DontRequireReceiver allows: the name is logged.
+        // No script here receives a message, which DontRequireReceiver allows.
         public void SendMessage(string methodName, SendMessageOptions options) => Debug.Log(methodName);
     }
 
@@ -47,7 +47,6 @@ namespace UnityEngine {
     public static class Application {
         public static string loadedLevelName;
 
-        // Engine scenes are not part of this project, so only the name is kept.
         public static void LoadLevelAsync(string name) => loadedLevelName = name;
     }
 }
